@@ -1,0 +1,9 @@
+namespace AppService.Core.Models.AddIn.ListenerItem
+{
+    /// <summary>
+    /// Empty base shared by every listener type; it adds no members.
+    /// </summary>
+    public class NoteProcessorListener
+    {
+    }
+}

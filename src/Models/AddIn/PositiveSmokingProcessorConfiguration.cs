@@ -1,0 +1,13 @@
+using AppService.Core.Models.AddIn.ListenerItem;
+using System.Collections.Generic;
+
+namespace AppService.Core.Models.AddIn
+{
+    public class PositiveSmokingProcessorConfiguration : NoteProcessorConfiguration
+    {
+        /// <summary>
+        /// Not initialized, so the list is null until it is assigned.
+        /// </summary>
+        public List<PositiveSmokingListener> ListenerItems { get; set; }
+    }
+}

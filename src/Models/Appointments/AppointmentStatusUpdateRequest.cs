@@ -1,0 +1,13 @@
+using System;
+
+namespace AppService.Core.Models.Appointments
+{
+    /// <summary>
+    /// The lower-case property names serialize as the request keys.
+    /// </summary>
+    public class AppointmentStatusUpdateRequest
+    {
+        public Guid appointmentId { get; set; }
+        public Guid appointmentStatusId { get; set; }
+    }
+}

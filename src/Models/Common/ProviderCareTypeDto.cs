@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using cyviRix.Prm.BusinessObject;
+
+namespace AppService.Core.Models.Common
+{
+    /// <summary>
+    /// Provider care type holding an id, a display name and an external identifier.
+    /// </summary>
+    public class ProviderCareTypeDto
+    {
+        public Guid Id { get; set; }
+        public string Name { get; set; }
+        public string ExternalId { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AppService.Core.Models.Fhir.UriHandling
+{
+    public enum SearchParamType
+    {
+        Token,
+        String,
+        Date,
+        Reference
+    }
+}

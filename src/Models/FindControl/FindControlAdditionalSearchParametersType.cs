@@ -1,0 +1,8 @@
+namespace AppService.Core.Models.FindControl
+{
+    public enum FindControlAdditionalSearchParametersType
+    {
+        Standard,
+        MultipleValues
+    }
+}

@@ -1,0 +1,9 @@
+namespace AppService.Core.Models.FND.History
+{
+    public enum ImmunizationHistoryTypes
+    {
+        NonService,
+        SO,
+        SP
+    }
+}

@@ -1,0 +1,8 @@
+namespace AppService.Core.Models.IMO.Common.Commands
+{
+    public enum ImoGender
+    {
+        M,
+        F
+    }
+}

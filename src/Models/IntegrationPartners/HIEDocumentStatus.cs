@@ -1,0 +1,11 @@
+namespace AppService.Core.Models.IntegrationPartners
+{
+    public enum HIEDocumentStatus
+    {
+        None,
+        SendForApproval,
+        Approve,
+        Ignore,
+        Sent
+    }
+}

@@ -1,0 +1,9 @@
+namespace AppService.Core.Models.Medication
+{
+    public enum DrugScreeningError
+    {
+        NoScreeningOptionsSelected,
+        NoActiveMedications,
+        NoParameters
+    }
+}

@@ -1,0 +1,9 @@
+namespace AppService.Core.Models.Medication
+{
+    public enum ScreeningStatus
+    {
+        Completed,
+        CompletedWithAlerts,
+        CompletedOutOfDate
+    }
+}

@@ -1,0 +1,14 @@
+using AppService.Core.DataContracts.Base;
+
+namespace AppService.Core.Models.Medication
+{
+    /// <summary>
+    /// When CanSkipSigwriter is true, the prescription may go on without the sigwriter step.
+    /// </summary>
+    public class StartCppMedicationResponseDto
+    {
+        public bool CanSkipSigwriter { get; set; }
+        public SigwriterResultsDto Prescription { get; set; }
+        public MedicationVisitInfoDto VisitInfo { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using AppService.Core.Models.Lists;
+using AppService.Core.Extensions;
+using Framework.Core;
+using FrameworkDAL;
+using Neo;
+using Neo.Cache;
+using Neo.Domain;
+using Newtonsoft.Json;
+
+namespace AppService.Core.Models.PatientPortal
+{
+	/// <summary>
+	/// Educational materials grouped under a name.
+	/// </summary>
+	public class EduFormGroupDto
+	{
+		public string GroupName { get; set; }
+		public IEnumerable<EducationalMaterialDto> Forms { get; set; }
+	}
+}

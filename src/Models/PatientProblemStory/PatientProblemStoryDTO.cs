@@ -1,0 +1,19 @@
+using Framework.Core;
+using FrameworkDAL;
+using cyviRix.Prm.BusinessObject;
+using Neo;
+using Neo.Domain;
+using Neo.Utils;
+using Newtonsoft.Json;
+
+namespace AppService.Core.Models.PatientProblemStory
+{
+	/// <summary>
+	/// Notes in two formats, exposed as public fields rather than properties.
+	/// </summary>
+	public class PatientProblemStoryDTO
+	{
+		public string NotesHTML;
+		public string NotesRTF;
+	}
+}

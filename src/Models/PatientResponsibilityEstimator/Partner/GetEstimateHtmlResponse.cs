@@ -1,0 +1,18 @@
+using Framework.Core;
+using FrameworkDataQuery;
+using Neo.Core;
+using Neo.Domain;
+using Newtonsoft.Json;
+
+
+namespace AppService.Core.Models.PatientResponsibilityEstimator.Partner
+{
+    /// <summary>
+    /// Estimate as HTML.
+    /// </summary>
+    public class GetEstimateHtmlResponse
+    {
+        public string Html { get; set; }
+
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using Framework.Core;
+using FrameworkDataQuery;
+using Neo.Core;
+using Neo.Domain;
+using Newtonsoft.Json;
+
+
+namespace AppService.Core.Models.PatientResponsibilityEstimator.Partner
+{
+    /// <summary>
+    /// Session token with its API and UI URLs.
+    /// </summary>
+    public class PostSessionResponse
+    {
+        public String SessionToken { get; set; }
+        public string Url { get; set; }
+        public string UiUrl { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AppService.Core.Models.Patients.DiagnosisSummaries
+{
+    public enum DiagnosisSummaryMeasurementType
+    {
+        ObservationValue,
+        HxQuestion,
+        HxProcedures,
+        CdsRule
+    }
+}

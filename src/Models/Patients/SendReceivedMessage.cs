@@ -1,0 +1,7 @@
+namespace AppService.Core.Models.Patients
+{
+    public enum SendReceivedMessage
+    {
+        Received, Send
+    }
+}

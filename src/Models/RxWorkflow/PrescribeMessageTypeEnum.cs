@@ -1,0 +1,8 @@
+namespace AppService.Core.Models.RxWorkflow
+{
+    public enum PrescribeMessageTypeEnum
+    {
+        RefillRequest,
+        ChangeRequest
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using AppService.Core.Extensions;
+using Framework.Core;
+using AppService.Core.Models.Fnd;
+using AppService.Core.Models.Messages;
+using AppService.Core.Models.Patient;
+using AppService.Core.Models.Provider;
+using AppService.Core.Models.Medication;
+using AppService.Core.Models.SchedulerEvent;
+using FrameworkDAL;
+using Neo;
+using Neo.Domain;
+using Newtonsoft.Json;
+using AppService.Core.Models.Medication.Prescription;
+using AppService.Core.Utilities;
+using FrameworkDataQuery;
+using AppService.Core.Utilities.Factories;
+using AppService.Core.Models.RxWorkflow;
+using AppService.Core.Utilities.Factories.Patient;
+using AppService.Core.Models.Encounter;
+using AppService.Core.Models.Medication.RccTouch;
+using AppService.Core.Models.Messages.RxChange;
+
+namespace AppService.Core.Models.RxWorkflow
+{
+    /// <summary>
+    /// Per-item state sent with a queue update; ForeignKeyIndex, ItemIndex and Uid together let the
+    /// response items be matched back to this entry.
+    /// </summary>
+    public	class	PrescriptionQueueItemStateDto
+    {
+        public  int     ForeignKeyIndex { get; set; }
+        public bool IsSelectedToBePrescribed { get; set; }
+        public	int	ItemIndex	{	get;	set;	}
+        public	Guid	Uid	{	get;	set;	}
+
+        /// <summary>
+        /// Either member may be null, depending on whether the item is a change or refill message
+        /// or a visit medication.
+        /// </summary>
+        public  RxChangeMessageDTO ChangeRefillMessageItem { get;set;}
+        public RxWorkflowUpdatePrescriptionDto RelVisitMedicationItem { get; set; }
+        }
+}

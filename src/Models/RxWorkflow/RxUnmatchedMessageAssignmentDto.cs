@@ -1,0 +1,18 @@
+using Framework.Core;
+using FrameworkDAL;
+using cyviRix.Prm.BusinessObject;
+using Neo;
+using Newtonsoft.Json;
+using System;
+
+namespace AppService.Core.Models.RxWorkflow
+{
+    /// <summary>
+    /// Assigns a message that matched no patient to the given patient.
+    /// </summary>
+    public	class	RxUnmatchedMessageAssignmentDto
+    {
+        public Guid MessageUid { get; set; }
+        public Guid PatientUid { get; set; }
+    }
+}

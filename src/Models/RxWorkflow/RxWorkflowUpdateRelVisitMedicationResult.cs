@@ -1,0 +1,18 @@
+using Framework.Core;
+using Neo;
+using Newtonsoft.Json;
+using System;
+using AppService.Core.Models.Medication.Prescription;
+using AppService.Core.Utilities;
+using FrameworkDataQuery;
+
+namespace AppService.Core.Models.RxWorkflow
+{
+    /// <summary>
+    /// Returns the id of the visit medication record that an update touched.
+    /// </summary>
+    public class RxWorkflowUpdateRelVisitMedicationResult
+    {
+        public Guid RelVisitMedicationUid { get; set; }
+    }
+    }

@@ -1,0 +1,9 @@
+namespace AppService.Core.Models.Security
+{
+    public enum AdUserStatus
+    {
+        Valid,
+        Invalid,
+        CouldNotBeValidatedWithAd
+    }
+}

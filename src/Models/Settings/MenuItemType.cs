@@ -1,0 +1,9 @@
+namespace AppService.Core.Models.Settings
+{
+    public enum MenuItemType
+    {
+        MainMenu,
+
+        Reports
+    }
+}

@@ -1,0 +1,10 @@
+namespace AppService.Core.Models.Surescripts
+{
+    public enum MedicationAlternativeTypeEnum
+    {
+        Selected,
+        Alternative,
+        AlternativeSubstitute,
+        SubstituteNonFormulary
+    }
+}

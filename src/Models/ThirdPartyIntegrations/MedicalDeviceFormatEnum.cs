@@ -1,0 +1,8 @@
+namespace AppService.Core.Models.ThirdPartyIntegrations
+{
+    public enum MedicalDeviceFormatEnum
+    {
+        Json,
+        Xml
+    }
+}

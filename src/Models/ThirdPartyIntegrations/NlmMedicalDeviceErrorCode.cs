@@ -1,0 +1,7 @@
+namespace AppService.Core.Models.ThirdPartyIntegrations
+{
+    public enum NlmMedicalDeviceErrorCode
+    {
+        Exception
+    }
+}

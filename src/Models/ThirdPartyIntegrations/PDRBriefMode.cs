@@ -1,0 +1,10 @@
+namespace AppService.Core.Models.ThirdPartyIntegrations
+{
+    public enum PDRBriefMode
+    {
+        None,
+        NewRx,
+        RefillRx,
+        HistoryRx
+    }
+}

@@ -1,0 +1,11 @@
+namespace AppService.Core.Models.ThirdPartyIntegrations
+{
+    public enum PdrDrugHtmlErrorCode
+    {
+        Inactive,
+        Exception,
+        NotFound,
+        UnknownStatus,
+        InvalidXml
+    }
+}

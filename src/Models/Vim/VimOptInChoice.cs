@@ -1,0 +1,9 @@
+namespace AppService.Core.Models.Vim
+{
+    public enum VimOptInChoice
+    {
+        OptIn,
+        OptOut,
+        RemindLater
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using AppService.Core.Models.IMO.ImoProblem.InputDtos;
+using AppService.Core.Models.IMO.ImoProblem.Results;
+using AppService.Frameworks.Validation;
+
+namespace AppService.Core.Services.Diagnoses
+{
+    /// <summary>
+    /// Contract for custom diagnosis term lookup, using the IMO term input and result types.
+    /// </summary>
+    public interface ICustomDiagnosisService
+    {
+        CommandResult<List<ImoTermDto>> GetCustomDiagnoses(ImoTermInputDto inputDto);
+    }
+}

@@ -1,0 +1,100 @@
+using System.Drawing;
+using System;
+
+namespace AppService.Core.Utilities
+{
+	public static class CustomColorConverter
+	{
+		#region Constants
+		
+		public const int RoutineColorInt = -16721664; //Green color
+
+		#endregion
+
+		#region Public Methods
+
+		/// <summary>
+		/// Returns null instead of throwing when the conversion fails.
+		/// </summary>
+		public static string ConvertFromIntegerToRGBAString(int colorInt)
+		{
+			try
+			{
+				Color c = Color.FromArgb(colorInt);
+
+				return ColorToRGBAString(c);
+			}
+			catch (Exception)
+			{
+			}
+
+			return null;
+		}
+
+		public static string HexToRGBAString(string hexvalue)
+		{
+			// Strings shorter than six characters after trimming give null.
+			if (hexvalue == null || hexvalue.Trim().Length < 6)
+			{
+				return null;
+			}
+
+			// handle rgb colors
+			int intValue = Convert.ToInt32(hexvalue.Length == 6 ? "FF" + hexvalue : hexvalue, 16);
+			Color c = Color.FromArgb(intValue);
+
+			return ConvertFromIntegerToRGBAString(intValue);
+		}
+
+		#endregion
+
+		#region Helper Methods
+
+		/// <summary>
+		/// Converts System.Drawing.Color to rgba(r, g, b, a) string
+		/// </summary>
+		/// <param name="color">Color to convert</param>
+		/// <returns>Color in rgba format</returns>
+		public static string ColorToRGBAString(Color color)
+		{
+			// Integer division makes alpha 1 only when A is 255 and 0 otherwise; for example A=128
+			// gives 0.
+			return string.Format("rgba({0},{1},{2},{3})", color.R, color.G, color.B, (color.A / 255));
+		}
+
+		// Converts stored int value into the Hex Value
+		public static string FromIntToHex(string item)
+		{
+			int value;
+			if (int.TryParse(item, out value))
+				return FromIntToHex(value);
+
+			// Unparseable input yields "0" rather than a hex colour.
+			return "0";
+		}
+
+		// Converts stored int value into the Hex Value
+		public static string FromIntToHex(int item)
+		{
+			return System.Drawing.ColorTranslator.ToHtml(Color.FromArgb(item));
+		}
+
+
+		// Converts the Hex value into and int which we can store in the database
+		public static int FromHexToInt(string item)
+		{
+			try
+			{
+				Color c = ColorTranslator.FromHtml(item);
+				Color b = Color.FromArgb(c.A, c.R, c.G, c.B);
+
+				return b.ToArgb();
+			}
+			catch (Exception)
+			{
+				return 0;
+			}
+		}
+		#endregion
+	}
+}
