@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using AppService.Core.Models.Common;
 using AppService.Core.Models.Providers;
 using AppService.Core.Models.Users;
-using AppService.Frameworks.Core;
 using AppService.Frameworks.Validation;
 
 namespace AppService.Core.Repositories

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using AppService.Core.Results.Interfaces;
 using AppService.Frameworks.Core.Extensions;
 
 namespace AppService.Core.Results

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AppService.Core.Results.Interfaces;
 
 namespace AppService.Core.Results
 {

@@ -5,7 +5,6 @@ using AppService.Frameworks.Core.Extensions;
 using cyviRix.Framework.RTF;
 using cyviRix.Prm.BusinessObject;
 using Neo.Core;
-using Neo.Framework;
 
 namespace AppService.Core.BusinessObjects.Extensions
 {

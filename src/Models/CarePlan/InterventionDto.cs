@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Net.Http.Headers;
-using AppService.Core.Models.CarePlan.CarePlanLookupsDto;
 using AppService.Core.Models.CarePlan.InterfaceDtos;
 using AppService.Core.Models.Common;
 using Newtonsoft.Json;

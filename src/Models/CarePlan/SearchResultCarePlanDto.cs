@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AppService.Core.Models.CarePlan.CarePlanLookupsDto;
 
 namespace AppService.Core.Models.CarePlan
 {

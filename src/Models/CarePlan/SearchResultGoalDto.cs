@@ -1,5 +1,4 @@
 using System;
-using AppService.Core.Models.CarePlan.CarePlanLookupsDto;
 using cyviRix.Prm.BusinessObject;
 using Newtonsoft.Json;
 

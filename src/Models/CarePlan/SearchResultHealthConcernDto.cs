@@ -1,5 +1,4 @@
 using System;
-using AppService.Core.Models.CarePlan.CarePlanLookupsDto;
 
 namespace AppService.Core.Models.CarePlan
 {

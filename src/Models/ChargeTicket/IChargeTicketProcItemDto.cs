@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using AppService.Core.Models.FND.History;
-using AppService.Core.Models.Frameworks;
 
 namespace AppService.Core.Models.ChargeTicket
 {

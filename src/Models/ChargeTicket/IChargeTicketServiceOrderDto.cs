@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AppService.Core.Models.Frameworks;
 using cyviRix.Prm.BusinessObject;
 
 namespace AppService.Core.Models.ChargeTicket

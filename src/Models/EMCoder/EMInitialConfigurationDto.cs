@@ -1,4 +1,3 @@
-using ProBar;
 
 namespace AppService.Core.Models.EMCoder {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Web;
-using AppService.Core.Models.NavMenu;
 using AppService.Core.Models.Patients;
 using AppService.Core.Models.Users;
 using AppService.Core.Models.Visits;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Neo;
 
 namespace AppService.Core.Models.FindControl {
     /// <summary>

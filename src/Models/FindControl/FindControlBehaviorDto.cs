@@ -1,8 +1,6 @@
 using System;
 
-using ActiveRecord.RecordInterfaces;
 using cyviRix.Prm.BusinessObject;
-using NVOCVariables2;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 

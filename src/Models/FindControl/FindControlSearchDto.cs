@@ -1,7 +1,5 @@
-using AppService.Core.Interfaces.Infrastructure;
 using AppService.Frameworks.Validation.Attributes;
 using FluentValidation;
-using Neo;
 using cyviRix.Prm.BusinessObject;
 
 namespace AppService.Core.Models.FindControl {

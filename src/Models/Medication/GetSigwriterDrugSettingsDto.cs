@@ -1,4 +1,3 @@
-using AppService.Core.DataContracts.Enumerations;
 using System;
 
 namespace AppService.Core.Models.Medication

@@ -1,5 +1,3 @@
-using AppService.Core.DataContracts.Medication;
-using AppService.Core.DataContracts.Medication.Formulary;
 using System;
 
 namespace AppService.Core.Models.Medication

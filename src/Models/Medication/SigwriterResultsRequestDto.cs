@@ -1,4 +1,3 @@
-using AppService.Core.DataContracts.Enumerations;
 
 namespace AppService.Core.Models.Medication
 {

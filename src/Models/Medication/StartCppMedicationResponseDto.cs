@@ -1,4 +1,3 @@
-using AppService.Core.DataContracts.Base;
 
 namespace AppService.Core.Models.Medication
 {

@@ -1,4 +1,3 @@
-using AppService.Core.DataContracts.Enumerations;
 using System;
 using System.Collections.Generic;
 

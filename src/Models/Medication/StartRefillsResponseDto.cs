@@ -1,4 +1,3 @@
-using AppService.Core.DataContracts.Base;
 using System;
 using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 using AppService.Core.Locking;
 using AppService.Core.Models.Attachments;
 using AppService.Core.Models.Common;
-using AppService.Core.Models.Referral;
 using System;
 using System.Collections.Generic;
 

@@ -1,11 +1,5 @@
 using System.Collections.Generic;
 using AppService.Core.Models.Lists;
-using AppService.Core.Extensions;
-using Framework.Core;
-using FrameworkDAL;
-using Neo;
-using Neo.Cache;
-using Neo.Domain;
 using Newtonsoft.Json;
 
 namespace AppService.Core.Models.PatientPortal

@@ -1,9 +1,4 @@
-using Framework.Core;
-using FrameworkDAL;
 using cyviRix.Prm.BusinessObject;
-using Neo;
-using Neo.Domain;
-using Neo.Utils;
 using Newtonsoft.Json;
 
 namespace AppService.Core.Models.PatientProblemStory

@@ -1,6 +1,5 @@
 using System;
 using AppService.Core.Models.Common;
-using AppService.Core.Models.JsonConverters;
 using AppService.Core.Models.Security;
 using Newtonsoft.Json;
 

@@ -1,7 +1,4 @@
-using Framework.Core;
-using FrameworkDAL;
 using cyviRix.Prm.BusinessObject;
-using Neo;
 using Newtonsoft.Json;
 
 namespace AppService.Core.Models.Practice

@@ -1,11 +1,5 @@
 using AppService.Core.Models.Practice;
-using AppService.Core.Utilities.Factories.Practice;
-using Framework.Core;
-using FrameworkDAL;
 using cyviRix.Prm.BusinessObject;
-using Neo;
-using Neo.Domain;
-using Neo.Utils;
 using Newtonsoft.Json;
 
 namespace AppService.Core.Models.PromoteInterop

@@ -1,7 +1,3 @@
-using Framework.Core;
-using FrameworkDAL;
-using Neo;
-using Neo.Domain;
 using Newtonsoft.Json;
 using System;
 

@@ -1,4 +1,3 @@
-using AppService.Core.Models.IntegrationPartners.SureScripts;
 using AppService.Core.Models.Surescripts;
 
 namespace AppService.Core.Models.RXDisposition

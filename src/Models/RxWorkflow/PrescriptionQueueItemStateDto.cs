@@ -1,24 +1,10 @@
 using System;
-using AppService.Core.Extensions;
-using Framework.Core;
 using AppService.Core.Models.Fnd;
 using AppService.Core.Models.Messages;
-using AppService.Core.Models.Patient;
-using AppService.Core.Models.Provider;
 using AppService.Core.Models.Medication;
-using AppService.Core.Models.SchedulerEvent;
-using FrameworkDAL;
-using Neo;
-using Neo.Domain;
 using Newtonsoft.Json;
-using AppService.Core.Models.Medication.Prescription;
 using AppService.Core.Utilities;
-using FrameworkDataQuery;
-using AppService.Core.Utilities.Factories;
 using AppService.Core.Models.RxWorkflow;
-using AppService.Core.Utilities.Factories.Patient;
-using AppService.Core.Models.Encounter;
-using AppService.Core.Models.Medication.RccTouch;
 using AppService.Core.Models.Messages.RxChange;
 
 namespace AppService.Core.Models.RxWorkflow

@@ -1,14 +1,7 @@
 using System;
-using AppService.Core.Extensions;
 using AppService.Core.Utilities;
-using Framework.Core;
-using FrameworkDAL;
-using Neo;
-using Neo.Domain;
 using Newtonsoft.Json;
-using AppService.Core.Models.Encounter;
 using System.Collections.Generic;
-using AppService.Core.Utilities.Factories.Patient;
 using cyviRix.Prm.BusinessObject;
 
 namespace AppService.Core.Models.RxWorkflow

@@ -1,8 +1,4 @@
-using AppService.Core.Models.Medication.Prescription;
 using AppService.Core.Models.Practice;
-using Framework.Core;
-using FrameworkDAL;
-using Neo;
 
 namespace AppService.Core.Models.RxWorkflow
 {

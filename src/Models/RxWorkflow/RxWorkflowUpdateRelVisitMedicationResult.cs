@@ -1,10 +1,6 @@
-using Framework.Core;
-using Neo;
 using Newtonsoft.Json;
 using System;
-using AppService.Core.Models.Medication.Prescription;
 using AppService.Core.Utilities;
-using FrameworkDataQuery;
 
 namespace AppService.Core.Models.RxWorkflow
 {

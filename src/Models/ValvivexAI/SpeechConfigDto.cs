@@ -1,4 +1,3 @@
-using AppService.Frameworks.Core;
 
 namespace AppService.Core.Models.ValvivexAI
 {

@@ -1,5 +1,4 @@
 using AppService.Core.Models.CreditCardReader;
-using cyviRix.Prm.BusinessObject.NonEntityObjects.Financials.CreditCard.CreditCardParameterRepository;
 using System;
 using System.Collections.Generic;
 

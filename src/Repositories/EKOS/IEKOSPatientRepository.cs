@@ -1,6 +1,5 @@
 using AppService.Core.Models.EKOS;
 using AppService.Frameworks.Validation;
-using Neo.Api.Models.Dtos;
 using System;
 using System.Collections.Generic;
 

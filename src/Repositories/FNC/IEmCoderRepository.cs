@@ -1,4 +1,3 @@
-using AppService.Core.Models.ClinicalInformation.PastClinicalInformation;
 using AppService.Core.Models.EMCoder;
 using AppService.Core.Models.Users.Settings;
 using AppService.Frameworks.Validation;

@@ -6,12 +6,7 @@ using AppService.Core.Models.FNC.Rx;
 using AppService.Core.Models.Medication;
 using AppService.Core.Models.Medication.Status;
 using AppService.Core.Models.RxWorkflow;
-using AppService.Core.Models.WQM.WorkFlow;
 using AppService.Frameworks.Validation;
-using cyviRix.Prm.BusinessObject.NonEntityObjects.DataImport.E3HRData;
-using cyviRix.Prm.BusinessObject.NonEntityObjects.DataImport.Visit;
-using cyviRix.Prm.BusinessObject.NonEntityObjects.Medications;
-using cyviRix.Prm.BusinessObject.Pharmacy;
 
 namespace AppService.Core.Repositories.FNC
 {

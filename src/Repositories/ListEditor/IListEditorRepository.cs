@@ -1,5 +1,4 @@
 using AppService.Core.Models.Lists;
-using AppService.Frameworks.Core;
 using AppService.Frameworks.Validation;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,5 +1,4 @@
 using AppService.Core.Models.Macros;
-using AppService.Frameworks.Core;
 using AppService.Frameworks.Validation;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using AppService.Core.Models.Lists;
 using AppService.Core.Models.Medication;
-using AppService.Core.Models.Medication.Sig;
 using AppService.Frameworks.Validation;
 using System;
 using System.Collections.Generic;

@@ -5,9 +5,7 @@ using System.Reflection;
 using System.Threading.Tasks;
 using AppService.Core.Models.Lists;
 using AppService.Core.Models.SSRS;
-using AppService.Core.Services.ReportControls.ModelRules;
 using AppService.Frameworks.Validation;
-using cyviRix.Prm.BusinessObject.NonEntityObjects.Reports;
 
 namespace AppService.Core.Repositories.Reports
 {

@@ -1,4 +1,3 @@
-using AppService.Core.Repository.FND.DataEntities.Custom;
 using System;
 using System.Collections.Generic;
 

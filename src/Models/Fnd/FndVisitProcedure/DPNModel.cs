@@ -1,5 +1,3 @@
-using AppService.Frameworks.Core.Models;
-using AppService.Frameworks.Validation.Models;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

@@ -1,16 +1,8 @@
-using AppService.Core.Models.Fnd.Ediabd;
 using AppService.Core.Models.PatientResponsibilityEstimator.Partner;
-using Framework.Core;
-using FrameworkDAL;
-using Neo;
-using Neo.Domain;
 using AppService.Core.Models.PatientResponsibilityEstimator.Controller;
 using System;
 using System.Net.Http;
-using AppService.Core.Utilities.Patient.Task;
-using AppService.Core.Models.Medication.Prescription;
 using AppService.Core.Models.Messages;
-using AppService.Core.Models.Patient.Insurance;
 using AppService.Core.Utilities;
 using Newtonsoft.Json;
 namespace AppService.Core.Models.PatientResponsibilityEstimate.Service

@@ -1,9 +1,3 @@
-using AppService.Core.Models.Medication.Prescription;
-using AppService.Core.Models.Prescriptions.PrescriptionTransmissionWorker;
-using Framework.Core;
-using FrameworkDataQuery;
-using Neo;
-using Neo.Domain;
 using Newtonsoft.Json;
 
 namespace AppService.Core.Models.PatientResponsibilityEstimate.Service

@@ -1,10 +1,5 @@
 using Newtonsoft.Json;
-using AppService.Core.Models.Fnd.Ediabd;
 using AppService.Core.Models.PatientResponsibilityEstimator.Partner;
-using Framework.Core;
-using FrameworkDAL;
-using Neo;
-using Neo.Domain;
 using AppService.Core.Models.PatientResponsibilityEstimator.Controller;
 
 namespace AppService.Core.Models.PatientResponsibilityEstimate.Service

@@ -1,8 +1,5 @@
 using System;
-using Framework.Core;
-using FrameworkDataQuery;
 using Neo.Core;
-using Neo.Domain;
 using Newtonsoft.Json;
 
 

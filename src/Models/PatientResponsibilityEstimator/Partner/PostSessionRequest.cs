@@ -1,7 +1,4 @@
-using Framework.Core;
-using FrameworkDataQuery;
 using Neo.Core;
-using Neo.Domain;
 using Newtonsoft.Json;
 
 

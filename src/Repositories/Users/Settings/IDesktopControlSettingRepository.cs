@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using AppService.Core.Models.Users.Settings;
 using AppService.Core.Models.Users.Settings.ProviderDashboard;
-using AppService.Core.Models.Users.Settings.ProviderDashboard.AccessControl;
 using AppService.Frameworks.Validation;
-using cyviRix.Prm.BusinessObject.Provider;
 
 namespace AppService.Core.Repositories.Users.Settings
 {

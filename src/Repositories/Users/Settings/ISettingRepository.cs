@@ -1,10 +1,8 @@
 using AppService.Core.Models.Settings;
 using AppService.Core.Models.Users.Settings;
 using AppService.Core.Models.Users.Settings.ProviderDashboard;
-using AppService.Core.Models.Users.Settings.ProviderDashboard.AccessControl;
 using AppService.Frameworks.Validation;
 using cyviRix.Prm.BusinessObject;
-using cyviRix.Prm.BusinessObject.Provider;
 using System;
 using System.Xml;
 

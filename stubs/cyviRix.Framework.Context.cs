@@ -1,0 +1,9 @@
+// Stand-in for the vendor's cyviRix.Framework types in namespace cyviRix.Framework.Context, which can't be had here.
+// Only their names are used here so far.
+
+namespace cyviRix.Framework.Context
+{
+    public class CurrentUserDto
+    {
+    }
+}

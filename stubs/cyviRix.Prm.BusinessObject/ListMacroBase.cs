@@ -1,0 +1,16 @@
+// Stand-in for the vendor's cyviRix.Prm.BusinessObject type cyviRix.Prm.BusinessObject.ListMacroBase, which can't be had here.
+// Only its name and the names of its nested enums are used here so far.
+
+namespace cyviRix.Prm.BusinessObject
+{
+    public class ListMacroBase
+    {
+        public enum DataContexts
+        {
+        }
+
+        public enum DataSources
+        {
+        }
+    }
+}

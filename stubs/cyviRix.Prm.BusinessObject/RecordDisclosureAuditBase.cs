@@ -1,0 +1,20 @@
+// Stand-in for the vendor's cyviRix.Prm.BusinessObject type cyviRix.Prm.BusinessObject.RecordDisclosureAuditBase, which can't be had here.
+// Only its name and the names of its nested enums are used here so far.
+
+namespace cyviRix.Prm.BusinessObject
+{
+    public class RecordDisclosureAuditBase
+    {
+        public enum DisclosureMethods
+        {
+        }
+
+        public enum IsPortals
+        {
+        }
+
+        public enum DisclosureTypes
+        {
+        }
+    }
+}
