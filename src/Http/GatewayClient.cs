@@ -1,5 +1,5 @@
 using System;
-using cyviRix.Framework.Interfaces;
+using AppService.Core.Models.Configuration;
 using AppService.Frameworks.Core.Extensions;
 
 namespace AppService.Core.Http

@@ -1,5 +1,5 @@
 using System;
-using cyviRix.Framework.Interfaces;
+using AppService.Core.Models.Configuration;
 
 namespace AppService.Core.Http
 {

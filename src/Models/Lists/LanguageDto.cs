@@ -1,0 +1,9 @@
+namespace AppService.Core.Models.Lists
+{
+    /// <summary>
+    /// A language from the languages list.
+    /// </summary>
+    public class LanguageDto
+    {
+    }
+}
