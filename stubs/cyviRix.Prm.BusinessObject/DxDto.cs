@@ -1,9 +1,11 @@
 // Stand-in for the vendor's cyviRix.Prm.BusinessObject type cyviRix.Prm.BusinessObject.DxDto, which can't be had here.
-// Only its name is used here so far.
+// Only the HCC fields that HccCommunityFactorUtility reads.
 
 namespace cyviRix.Prm.BusinessObject
 {
     public class DxDto
     {
+        public int? HccModelCatNull { get; set; }
+        public decimal? HccCommunityFactorsNull { get; set; }
     }
 }

@@ -32,11 +32,11 @@ namespace AppService.Core.Utilities.HccCommunityFactor
                         if (!catList.Contains(hccModelCat))
                         {
                             catList.Add(hccModelCat);
-                            // Adds the highest factor among all diagnoses in this category, e.g.
+                            // Adds the highest factor among the diagnoses in this category that have one, e.g.
                             // factors 0.3 and 0.5 in one category plus 0.2 in another give 0.7.
                             HccCommunityFactor += activeDiagnosis.GroupBy(x => x.HccModelCatNull)
                                                          .SelectMany(g => g.Where(x => x.HccModelCatNull == hccModelCat))
-                                                         .Max(x => (decimal)x.HccCommunityFactorsNull);
+                                                         .Max(x => x.HccCommunityFactorsNull).Value;
                         }
                     }
                 }
