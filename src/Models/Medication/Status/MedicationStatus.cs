@@ -45,6 +45,24 @@ namespace AppService.Core.Models.Medication.Status
         EPCSGoldSigned,
         EPCSGoldQueued,
         EPCSGoldTransmitted,
-        EPCSGoldTransmissionError
+        EPCSGoldTransmissionError,
+        /// <summary>
+        /// Lifecycle statuses mapped by PatientMedStatusMapper, appended after the last stored
+        /// value, 34 through 47.
+        /// </summary>
+        Current,
+        Discontinued,
+        Voided,
+        Expired,
+        PendingUpdate,
+        SentToPharmacy,
+        PrintRecord,
+        Completed,
+        Active,
+        New,
+        NotSentToPharmacy,
+        ExportedNotComplete,
+        ExportedWithErrors,
+        ImportedDrugNotReal
     }
 }
