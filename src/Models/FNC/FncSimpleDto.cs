@@ -24,7 +24,7 @@ namespace AppService.Core.Models.FNC
         public FncSimpleDtoValidator()
         {
             RuleFor(x => x.ClinicalNoteTypeId).NotEmpty();
-            RuleFor(x => x.AppointmentId).NotEmpty();
+            RuleFor(x => x.AppointmentId).NotEmpty().NotEqual(Guid.Empty);
         }
     }
 }
