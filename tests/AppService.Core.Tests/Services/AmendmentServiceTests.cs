@@ -1,6 +1,7 @@
 using System;
 using AppService.Core.Services.Amendment;
 using AppService.Frameworks.Core.Amendments;
+using StructureMap;
 using Xunit;
 
 namespace AppService.Core.Tests.Services
@@ -10,7 +11,8 @@ namespace AppService.Core.Tests.Services
         [Fact]
         public void AmendData_OnCompletedVisitKeepsExistingDataAndAppendsStampedAmendment()
         {
-            IAmendmentService service = new AmendmentService();
+            var service = new Container(new AppServiceCoreRegistry()).GetInstance<IAmendmentService>();
+            Assert.IsType<AmendmentService>(service);
             var userId = Guid.NewGuid();
 
             var amended = service.AmendData("Patient reports pain.", "Pain resolved.", userId, "Dr Smith", "s-1", true);
