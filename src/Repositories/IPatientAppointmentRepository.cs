@@ -5,6 +5,7 @@ using AppService.Frameworks.Validation;
 using Neo.Core;
 using System;
 using System.Collections.Generic;
+using PatientAppointmentDto = AppService.Core.Models.Appointments.PatientAppointmentDto;
 
 namespace AppService.Core.Repositories
 {

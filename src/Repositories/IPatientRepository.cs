@@ -12,7 +12,7 @@ using AppService.Core.Models.Patients.PatientInformation;
 using AppService.Core.Models.PatientPortal;
 using AppService.Core.Models.Widgets.V1;
 using AppService.Frameworks.Validation;
-using cyviRix.Prm.BusinessObject.ObservationOrder;
+using static cyviRix.Prm.BusinessObject.ObservationOrder;
 
 namespace AppService.Core.Repositories
 {

@@ -2,6 +2,7 @@ using AppService.Core.Models.Appointments;
 using AppService.Core.Models.Lists;
 using System;
 using System.Collections.Generic;
+using AppointmentTypeDto = AppService.Core.Models.Appointments.SubTypes.AppointmentTypeDto;
 
 namespace AppService.Core.Models.AppointmentQueue
 {

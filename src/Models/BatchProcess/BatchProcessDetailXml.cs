@@ -1,4 +1,5 @@
 using AppService.Core.Models.Common;
+using AppService.Core.Models.Lists;
 using System;
 using System.Xml.Serialization;
 

@@ -1,3 +1,4 @@
+using AppService.Core.Models.Lists;
 using System.Collections.Generic;
 
 namespace AppService.Core.Models.BatchProcess

@@ -2,6 +2,7 @@ using AppService.Core.Models.AppointmentQueue;
 using AppService.Core.Models.Appointments;
 using AppService.Core.Models.HomeDashboard;
 using AppService.Frameworks.Validation;
+using AppointmentQueueRequestDto = AppService.Core.Models.HomeDashboard.AppointmentQueueRequestDto;
 
 namespace AppService.Core.Repositories.AppointmentQueue
 {

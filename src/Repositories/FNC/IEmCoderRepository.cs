@@ -2,7 +2,7 @@ using AppService.Core.Models.EMCoder;
 using AppService.Core.Models.Users.Settings;
 using AppService.Frameworks.Validation;
 using cyviRix.Framework.Context;
-using cyviRix.Prm.BusinessObject.ProviderBase;
+using static cyviRix.Prm.BusinessObject.ProviderBase;
 using Neo.Core;
 using System;
 using sys = System;

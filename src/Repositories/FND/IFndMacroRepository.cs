@@ -1,4 +1,4 @@
-using AppService.Core.Models.FND.Macros;
+using AppService.Core.Models.Macros;
 using AppService.Frameworks.Validation;
 using System;
 using System.Collections.Generic;

@@ -2,6 +2,7 @@ using AppService.Core.Models.Appointments;
 using AppService.Core.Models.Patients;
 using AppService.Frameworks.Validation;
 using System;
+using PatientAppointmentDto = AppService.Core.Models.Appointments.PatientAppointmentDto;
 
 namespace AppService.Core.Repositories.Messages
 {

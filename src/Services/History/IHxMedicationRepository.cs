@@ -5,7 +5,7 @@ using AppService.Core.Models.Messages.RxChange;
 using AppService.Core.Models.Medication;
 using AppService.Core.Models.Medication.Status;
 using AppService.Frameworks.Validation;
-using cyviRix.Prm.BusinessObject.ViewUserFilter;
+using static cyviRix.Prm.BusinessObject.ViewUserFilter;
 
 namespace AppService.Core.Services.History
 {

@@ -1,5 +1,5 @@
 using System;
-using AppService.Core.Models.Visits.VisitDetailDto;
+using static AppService.Core.Models.Visits.VisitDetailDto;
 
 namespace AppService.Core.Services.Messages
 {

@@ -4,7 +4,7 @@ using AppService.Core.Models.Common;
 using AppService.Core.Models.Patients;
 using AppService.Core.Models.Patients.Results;
 using AppService.Core.Models.PatientPortal;
-using cyviRix.Prm.BusinessObject.ObservationOrder;
+using static cyviRix.Prm.BusinessObject.ObservationOrder;
 
 namespace AppService.Core.Services.Patients
 {

@@ -1,4 +1,6 @@
+using AppService.Core.Models.Common;
 using AppService.Core.Models.IntegrationPartners;
+using AppService.Core.Models.PatientPortal;
 using System.Collections.Generic;
 
 namespace AppService.Core.Models.Patients.PatientInformation

@@ -195,7 +195,7 @@ namespace AppService.Core.Models.Users.Settings
 
         public ARBatchDto ARBatch { get; set; }
 
-        public Models.Settings.AngularHomepageSettingsDto AngularHomepageSettings { get; set; }
+        public AppService.Core.Models.Settings.AngularHomepageSettingsDto AngularHomepageSettings { get; set; }
 
         public Guid? PrintSetId { get; set; }
 

@@ -1,0 +1,9 @@
+namespace AppService.Core.Models.ValvivexAI
+{
+    /// <summary>
+    /// Diagnosis payload of a SmartChartDiagnosisDto.
+    /// </summary>
+    public class DiagnosisDto
+    {
+    }
+}

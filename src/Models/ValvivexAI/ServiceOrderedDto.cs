@@ -1,0 +1,9 @@
+namespace AppService.Core.Models.ValvivexAI
+{
+    /// <summary>
+    /// Service ordered payload of a SmartChartServiceOrderedDto.
+    /// </summary>
+    public class ServiceOrderedDto
+    {
+    }
+}
