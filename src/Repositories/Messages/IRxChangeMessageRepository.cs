@@ -3,6 +3,7 @@ using AppService.Core.Models.Medication;
 using AppService.Core.Models.Messages.RxChange;
 using AppService.Core.Models.RxWorkflow;
 using AppService.Frameworks.Validation;
+using cyviRix.Prm.BusinessObject.NonEntityObjects.NCPDP.Script.RxMessageCodes;
 using System.Collections.Generic;
 
 namespace AppService.Core.Repositories.Messages
