@@ -20,13 +20,9 @@ namespace AppService.Core.Exceptions
 			}
 		}
 
-		/// <summary>
-		/// For reference types a null value throws NullReferenceException from Equals instead of
-		/// the intended exception.
-		/// </summary>
 		public static void IfDefaultValue<T>(T value, string parameterName)
 		{
-			if (value.Equals(default(T)))
+			if (Equals(value, default(T)))
 			{
 				throw new ArgumentNullException(parameterName);
 			}
