@@ -36,9 +36,9 @@ namespace AppService.Core.Models.AddIn
             return Type == other.Type &&
                 Name == other.Name &&
                 Key == other.Key &&
-                Value1 == other.Value1 &&
-                Value2 == other.Value2 &&
-                Value3 == other.Value3;
+                Equals(Value1, other.Value1) &&
+                Equals(Value2, other.Value2) &&
+                Equals(Value3, other.Value3);
         }
 
         /// <summary>

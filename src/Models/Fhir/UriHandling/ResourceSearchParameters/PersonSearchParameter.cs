@@ -26,7 +26,7 @@ namespace AppService.Core.Models.Fhir.UriHandling.ResourceSearchParameters
             new SearchParameterDefinition("patient", SearchParamType.Reference),
             new SearchParameterDefinition("phone", SearchParamType.Token),
             new SearchParameterDefinition("phonetic", SearchParamType.String),
-            new SearchParameterDefinition("practitoner", SearchParamType.Reference),
+            new SearchParameterDefinition("practitioner", SearchParamType.Reference),
             new SearchParameterDefinition("relatedperson", SearchParamType.Reference),
             new SearchParameterDefinition("telecom", SearchParamType.Token)
         };

@@ -33,6 +33,7 @@ namespace AppService.Core.Models.IMO.Common.Results
             // the default message.
             if (reader.TokenType != JsonToken.StartObject)
             {
+                reader.Skip();
                 return CommandResult.Failure<T>(DefaultImoError);
             }
 

@@ -38,6 +38,7 @@ namespace AppService.Core.Models.IMO.ImoProblem.Results
         {
             if (reader.TokenType != JsonToken.StartObject)
             {
+                reader.Skip();
                 return new ImoCountResultDto(0);
             }
 

@@ -47,6 +47,7 @@ namespace AppService.Core.Models.IMO.ImoProblem.Results
         {
             if (reader.TokenType != JsonToken.StartObject)
             {
+                reader.Skip();
                 return Enumerable.Empty<ImoTermDto>();
             }
 
@@ -81,6 +82,7 @@ namespace AppService.Core.Models.IMO.ImoProblem.Results
         {
             if (reader.TokenType != JsonToken.StartObject)
             {
+                reader.Skip();
                 return null;
             }
 

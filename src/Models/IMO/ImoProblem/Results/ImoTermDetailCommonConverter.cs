@@ -30,14 +30,17 @@ namespace AppService.Core.Models.IMO.ImoProblem.Results
         }
 
         /// <summary>
-        /// Any token other than an object start gives an empty sequence, and the reader is then not
-        /// advanced.
+        /// Any token other than an object start is skipped and gives an empty sequence.
         /// </summary>
         protected static IEnumerable<ImoTermDetailDto> CreateImoTermDetailList(JsonReader reader)
         {
-            return reader.TokenType != JsonToken.StartObject
-                ? Enumerable.Empty<ImoTermDetailDto>()
-                : CreateImoTermDetailList(JObject.Load(reader));
+            if (reader.TokenType != JsonToken.StartObject)
+            {
+                reader.Skip();
+                return Enumerable.Empty<ImoTermDetailDto>();
+            }
+
+            return CreateImoTermDetailList(JObject.Load(reader));
         }
 
         /// <summary>
@@ -60,7 +63,10 @@ namespace AppService.Core.Models.IMO.ImoProblem.Results
         protected static ImoTermDetailDto CreateImoTermDetail(JsonReader reader)
         {
             if (reader.TokenType != JsonToken.StartObject)
+            {
+                reader.Skip();
                 return null;
+            }
 
             var responseObject = JObject.Load(reader);
             var jsonPath = ResultsFullPath;
