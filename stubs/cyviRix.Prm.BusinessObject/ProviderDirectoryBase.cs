@@ -1,9 +1,14 @@
 // Stand-in for the vendor's cyviRix.Prm.BusinessObject type cyviRix.Prm.BusinessObject.ProviderDirectoryBase, which can't be had here.
-// Only its name is used here so far.
+// Only the members the business-object extensions use.
+using Neo.Core;
 
 namespace cyviRix.Prm.BusinessObject
 {
-    public class ProviderDirectoryBase
+    public class ProviderDirectoryBase : EntityObject
     {
+        public Phone Phone1 { get; set; }
+        public Phone Phone2 { get; set; }
+        public Phone Phone3 { get; set; }
+        public Phone Phone4 { get; set; }
     }
 }

@@ -4,6 +4,7 @@ using AppService.Core.Models.Common;
 using AppService.Core.Models.Lists;
 using AppService.Core.Models.Security;
 using AppService.Core.Models.Appointments;
+using AppointmentTypeDto = AppService.Core.Models.Appointments.SubTypes.AppointmentTypeDto;
 
 namespace AppService.Core.Models.Patients
 {

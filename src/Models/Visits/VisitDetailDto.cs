@@ -3,6 +3,11 @@ using System.Collections.Generic;
 using  AppService.Core.Models.Appointments.SubTypes;
 using AppService.Core.Models.Common;
 using AppService.Core.Models.FNC;
+using AccountDto = AppService.Core.Models.Common.AccountDto;
+using ClinicalNoteTypeDto = AppService.Core.Models.FNC.ClinicalNoteTypeDto;
+using FinancialCenterDto = AppService.Core.Models.Common.FinancialCenterDto;
+using ProviderDto = AppService.Core.Models.Common.ProviderDto;
+using ServiceSiteDto = AppService.Core.Models.Common.ServiceSiteDto;
 
 namespace AppService.Core.Models.Visits
 {

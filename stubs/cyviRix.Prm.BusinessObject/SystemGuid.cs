@@ -1,0 +1,13 @@
+// Stand-in for the vendor's cyviRix.Prm.BusinessObject type cyviRix.Prm.BusinessObject.SystemGuid, which can't be had here.
+// The well-known ids the business-object extensions use; the values are the stand-in's own.
+using System;
+
+namespace cyviRix.Prm.BusinessObject
+{
+    public static class SystemGuid
+    {
+        public static readonly Guid PharmacyClearinghouseSureScriptsUid = new Guid("5c1a0000-0000-0000-0000-000000000001");
+        public static readonly Guid VisitType_StrikeOut = new Guid("5c1a0000-0000-0000-0000-000000000002");
+        public static readonly Guid ProviderCareTypeReferring = new Guid("5c1a0000-0000-0000-0000-000000000003");
+    }
+}
