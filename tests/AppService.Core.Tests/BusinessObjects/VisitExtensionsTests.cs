@@ -217,7 +217,8 @@ namespace AppService.Core.Tests.BusinessObjects
             pcr.ProviderCareTypeUid = SystemGuid.ProviderCareTypeReferring;
             pcr.ProviderUid = provider;
             pcr.CareTypeActiveFrom = from;
-            pcr.CareTypeActiveUntil = until ?? DateTime.MinValue;
+            if (until.HasValue)
+                pcr.CareTypeActiveUntil = until.Value;
             return pcr;
         }
 
