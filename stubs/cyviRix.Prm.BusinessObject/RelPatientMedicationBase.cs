@@ -1,13 +1,13 @@
 // Stand-in for the vendor's cyviRix.Prm.BusinessObject type cyviRix.Prm.BusinessObject.RelPatientMedicationBase, which can't be had here.
-// Only the members and enum values the patient-medication status mapper uses.
+// Only the members the patient-medication status mapper and the business-object extensions use.
 using System;
+using Neo.Core;
 
 namespace cyviRix.Prm.BusinessObject
 {
-    public class RelPatientMedicationBase
+    public class RelPatientMedicationBase : EntityObject
     {
         public Guid RelPatientMedicationUid { get; set; }
-        public Guid RelVisitMedicationUid { get; set; }
         public RelVisitMedication RelVisitMedication { get; set; }
         public Statuss Status { get; set; }
         public string StatusMessage { get; set; }
@@ -25,5 +25,8 @@ namespace cyviRix.Prm.BusinessObject
             Completed,
             Active
         }
+
+        public Guid RelVisitMedicationUid { get; set; }
+        public NeoDate ActiveDate { get; set; }
     }
 }

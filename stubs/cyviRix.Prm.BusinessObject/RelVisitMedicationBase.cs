@@ -1,13 +1,13 @@
 // Stand-in for the vendor's cyviRix.Prm.BusinessObject type cyviRix.Prm.BusinessObject.RelVisitMedicationBase, which can't be had here.
-// Only the members and enum values the status and ePA mappers use.
+// Only the members the status and ePA mappers and the business-object extensions use; its navigations
+// resolve through its Context.
 using System;
+using Neo.Core;
 
 namespace cyviRix.Prm.BusinessObject
 {
-    public class RelVisitMedicationBase
-    {
-        public Guid RelVisitMedicationUid { get; set; }
-        public Statuss Status { get; set; }
+    public class RelVisitMedicationBase : EntityObject
+    {        public Statuss Status { get; set; }
         public string StatusMessage { get; set; }
 
         public enum Statuss
@@ -46,5 +46,9 @@ namespace cyviRix.Prm.BusinessObject
             Error,
             Acknowledged
         }
+
+        public Guid RelVisitMedicationUid { get; set; }
+        public Guid VisitUid { get; set; }
+        public EntityList<RelPatientMedication> RelPatientMedicationRelVisitMedication => Context.Find<RelPatientMedication>("RelVisitMedicationUid = {0}", RelVisitMedicationUid);
     }
 }
