@@ -1,11 +1,14 @@
 using System;
 using System.Linq;
 using AppService.Core.Models.Attachments;
+using AppService.Core.Models.BatchProcess;
 using AppService.Core.Models.Common;
 using AppService.Core.Models.EventDrivenData;
 using AppService.Core.Models.FindControl;
 using AppService.Core.Models.FNC.Plan;
+using AppService.Core.Models.FND.History;
 using AppService.Core.Models.GalraNor;
+using AppService.Core.Models.IMO.ImoProblem.Results;
 using AppService.Core.Models.Lists;
 using AppService.Core.Models.Medication;
 using AppService.Core.Models.Pharmacy;
@@ -86,6 +89,14 @@ namespace AppService.Core.Tests.Models
             Assert.True(!status.HasChanges && status.FeatureInactive);
             Assert.Equal(new[] { true, true, false }, new[] { EDDDataStates.DATA_INITIAL, EDDDataStates.DATA_CHANGED, EDDDataStates.DATA_NOCHANGE }
                 .Select(x => new EDDDataStatusDto { DataState = x }.HasChanges));
+
+            Assert.Equal(2, new VaccineCardDto { VaccineGroups = new[] { true, false, true }.Select(x => new VaccineGroup { IsDue = x }).ToList() }.TotalDue);
+            Assert.Throws<ArgumentNullException>(() => new VaccineCardDto().TotalDue);
+
+            Assert.False(new SelectedBatchDetailsDto { BatchProcessDetailUids = new[] { Guid.NewGuid() } }.IsValid);
+            Assert.True(new SelectedBatchDetailsDto { BatchProcessUid = Guid.NewGuid() }.IsValid);
+            Assert.Equal("Not Generated", new ViewBatchProcessDetailClaimsDto().Generated);
+            Assert.Equal("Generated", new ViewBatchProcessDetailClaimsDto { IsGenerated = true }.Generated);
         }
 
         [Fact]
@@ -146,6 +157,9 @@ namespace AppService.Core.Tests.Models
             Assert.Equal(DeploymentModel.gpt_5, JsonConvert.DeserializeObject<DeploymentModel>("\"gpt-5\""));
             Assert.Contains("\"DeleteItemStatus\":\"InUseAndCanBeMerged\"",
                 JsonConvert.SerializeObject(new FindControlDeleteItemResultDto { DeleteItemStatus = FindControlDeleteItemStatus.InUseAndCanBeMerged }));
+            var categorized = JsonConvert.DeserializeObject<ImoIplCategorizeDto>("{\"categories\":[{\"code\":\"C1\",\"sortOrder\":{\"imo\":2}}]}");
+            Assert.StartsWith("{\"categories\":[{\"code\":\"C1\",\"name\":null,\"isSpecialty\":false,\"sensitive\":false,\"sortOrder\":{\"imo\":2,\"alpha\":0},\"problems\":null}],\"lapsed\":null",
+                JsonConvert.SerializeObject(categorized));
         }
     }
 }
