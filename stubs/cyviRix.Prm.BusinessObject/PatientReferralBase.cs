@@ -1,5 +1,5 @@
 // Stand-in for the vendor's cyviRix.Prm.BusinessObject type cyviRix.Prm.BusinessObject.PatientReferralBase, which can't be had here.
-// Only its name and the names of its nested enums are used here so far.
+// Only its name and its nested enum BookingTimes with the values the DPN merge sets.
 
 namespace cyviRix.Prm.BusinessObject
 {
@@ -7,6 +7,9 @@ namespace cyviRix.Prm.BusinessObject
     {
         public enum BookingTimes
         {
+            Now,
+            Appointment,
+            SeparateOrder
         }
     }
 }

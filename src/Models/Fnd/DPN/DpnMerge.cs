@@ -122,11 +122,8 @@ namespace AppService.Core.Models.FND.DPN
                             this.dateToBeCompleted = new DateTime?(result);
                         }
                         break;
-                    // Reads every OrderAction/Phone match instead of the current node's children.
-                    // Each match is named Phone, so neither inner case matches, and phoneNumber
-                    // and phoneType keep their defaults.
                     case "Phone":
-                        foreach (XmlNode phoneNode in doc.SelectNodes("//OrderAction/Phone")) {
+                        foreach (XmlNode phoneNode in xmlNode.SelectNodes("./*")) {
                             string phoneText = XmlLib.Unescape(XmlLib.ValueOf(phoneNode));
 
                             if (string.IsNullOrEmpty(phoneText)) {
@@ -225,10 +222,7 @@ namespace AppService.Core.Models.FND.DPN
                     case "ProcedureUid":
                     case "CaseAuthorizationCodeSetUid":
                         if (this.caseAuthorizationUid == Guid.Empty) {
-                            // Uses message.Context, but message is only assigned in
-                            // ConsolidateMessage, so at this point it still holds its default
-                            // value.
-                            CaseAuthorization caseAuthorization = new CaseAuthorizationFactory (this.message.Context).CreateObject ();
+                            CaseAuthorization caseAuthorization = new CaseAuthorizationFactory (relDpnGroupOrderAction.Context).CreateObject ();
                             this.caseAuthorizationUid = caseAuthorization.CaseAuthorizationUid;
                         }
                         break;
