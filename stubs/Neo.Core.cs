@@ -140,10 +140,6 @@ namespace Neo.Core
         public int CompareTo(object obj) => DateTime.CompareTo(((NeoDate)obj).DateTime);
     }
 
-    public class Qualifier
-    {
-    }
-
     public enum SortDirection
     {
         Ascending,

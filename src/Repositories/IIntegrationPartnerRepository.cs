@@ -1,4 +1,5 @@
 using AppService.Core.Models.IntegrationPartners;
+using AppService.Core.Models.Patients.PatientInformation;
 using System;
 using System.Collections.Generic;
 

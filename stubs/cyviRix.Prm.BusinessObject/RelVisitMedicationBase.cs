@@ -7,7 +7,8 @@ using Neo.Core;
 namespace cyviRix.Prm.BusinessObject
 {
     public class RelVisitMedicationBase : EntityObject
-    {        public Statuss Status { get; set; }
+    {
+        public Statuss Status { get; set; }
         public string StatusMessage { get; set; }
 
         public enum Statuss

@@ -3,6 +3,7 @@ using AppService.Core.Models.Common;
 using AppService.Core.Models.Medication.Epa;
 using AppService.Core.Models.Medication.Status;
 using AppService.Frameworks.Core.Mappers;
+using Neo.Core;
 using StructureMap;
 using Xunit;
 using Prm = cyviRix.Prm.BusinessObject;
@@ -41,21 +42,25 @@ namespace AppService.Core.Tests.Mapping
         [Fact]
         public void PatientMedStatusMapper_TakesTheLinkedVisitMedicationOnlyWhenTheStoredStatusIsNone()
         {
-            var visitMedication = new Prm.RelVisitMedication { Status = Prm.RelVisitMedicationBase.Statuss.NotSentToPharmacy, StatusMessage = "visit" };
+            var context = new ObjectContext();
+            var visitMedication = context.CreateObject<Prm.RelVisitMedication>();
+            visitMedication.RelVisitMedicationUid = Guid.NewGuid();
+            visitMedication.Status = Prm.RelVisitMedicationBase.Statuss.NotSentToPharmacy;
+            visitMedication.StatusMessage = "visit";
             Func<Prm.RelPatientMedicationBase.Statuss, Guid, PatientMedicationStatusDto> map = (status, visitUid) =>
-                _mapping.Map<Prm.RelPatientMedication, PatientMedicationStatusDto>(new Prm.RelPatientMedication
-                {
-                    Status = status,
-                    StatusMessage = "own",
-                    RelVisitMedicationUid = visitUid,
-                    RelVisitMedication = visitMedication
-                });
+            {
+                var patientMedication = context.CreateObject<Prm.RelPatientMedication>();
+                patientMedication.Status = status;
+                patientMedication.StatusMessage = "own";
+                patientMedication.RelVisitMedicationUid = visitUid;
+                return _mapping.Map<Prm.RelPatientMedication, PatientMedicationStatusDto>(patientMedication);
+            };
 
-            var linked = map(Prm.RelPatientMedicationBase.Statuss.None, Guid.NewGuid());
+            var linked = map(Prm.RelPatientMedicationBase.Statuss.None, visitMedication.RelVisitMedicationUid);
             Assert.Equal(PatientMedStatus.NotSentToPharmacy, linked.Status);
             Assert.Equal("visit", linked.StatusMessage);
 
-            var stored = map(Prm.RelPatientMedicationBase.Statuss.Discontinued, Guid.NewGuid());
+            var stored = map(Prm.RelPatientMedicationBase.Statuss.Discontinued, visitMedication.RelVisitMedicationUid);
             Assert.Equal(PatientMedStatus.Discontinued, stored.Status);
             Assert.Equal("own", stored.StatusMessage);
 
