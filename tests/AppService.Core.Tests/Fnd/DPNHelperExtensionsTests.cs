@@ -62,7 +62,7 @@ namespace AppService.Core.Tests.Fnd
         {
             Assert.Equal("<Dpn MaxNodeLevel=\"7\" />", new DPNDto { MaxNodeLevel = 7, Node0Description = "x", RelDpnGroupDpnNodeList = new List<RelDpnGroupDpnNodeDto>() }.ToXElement().ToString());
             Assert.Throws<ArgumentNullException>(() => new DPNDto { MaxNodeLevel = 2, Node1Description = "a", Node0Description = "b" }.ToXElement());
-            Assert.Throws<NullReferenceException>(() => new DPNDto { Node0Description = "x" }.ToXElement());
+            Assert.Equal("<Dpn MaxNodeLevel=\"0\" Node0Description=\"x\" />", new DPNDto { Node0Description = "x" }.ToXElement().ToString());
         }
     }
 }

@@ -108,15 +108,16 @@ namespace AppService.Core.Models.FND.FndVisitProcedure
                         break; 
             }
 
-            // Unlike the child list, this list is not checked for null before looping.
-            foreach (var node in dpn.RelDpnGroupDpnNodeList)
-            {
-                var f = node.ToXElement();
-                if (f != null)
+            // Like the child list, this list is checked for null before looping.
+            if (dpn.RelDpnGroupDpnNodeList != null)
+                foreach (var node in dpn.RelDpnGroupDpnNodeList)
                 {
-                    e.Add(f);
+                    var f = node.ToXElement();
+                    if (f != null)
+                    {
+                        e.Add(f);
+                    }
                 }
-            }
 
             return e;
         }
