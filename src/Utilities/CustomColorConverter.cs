@@ -1,5 +1,6 @@
 using System.Drawing;
 using System;
+using System.Globalization;
 
 namespace AppService.Core.Utilities
 {
@@ -39,6 +40,12 @@ namespace AppService.Core.Utilities
 				return null;
 			}
 
+			hexvalue = hexvalue.Trim();
+			if (hexvalue.StartsWith("#"))
+			{
+				hexvalue = hexvalue.Substring(1);
+			}
+
 			// handle rgb colors
 			int intValue = Convert.ToInt32(hexvalue.Length == 6 ? "FF" + hexvalue : hexvalue, 16);
 			Color c = Color.FromArgb(intValue);
@@ -57,9 +64,9 @@ namespace AppService.Core.Utilities
 		/// <returns>Color in rgba format</returns>
 		public static string ColorToRGBAString(Color color)
 		{
-			// Integer division makes alpha 1 only when A is 255 and 0 otherwise; for example A=128
-			// gives 0.
-			return string.Format("rgba({0},{1},{2},{3})", color.R, color.G, color.B, (color.A / 255));
+			// Alpha is scaled to the 0..1 range; for example A=128
+			// gives about 0.5.
+			return string.Format(CultureInfo.InvariantCulture, "rgba({0},{1},{2},{3})", color.R, color.G, color.B, (color.A / 255.0));
 		}
 
 		// Converts stored int value into the Hex Value

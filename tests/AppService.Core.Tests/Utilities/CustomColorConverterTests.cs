@@ -15,7 +15,8 @@ namespace AppService.Core.Tests.Utilities
 
         [Theory]
         [InlineData("FF0000", "rgba(255,0,0,1)")]
-        [InlineData("80FF0000", "rgba(255,0,0,0)")]
+        [InlineData("80FF0000", "rgba(255,0,0,0.501960784313725)")]
+        [InlineData(" #00D900 ", "rgba(0,217,0,1)")]
         [InlineData("FFF", null)]
         public void HexToRGBAString_MakesSixDigitsOpaqueKeepsGivenAlphaAndRejectsShortText(string hex, string expected)
         {
