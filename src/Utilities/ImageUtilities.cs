@@ -17,16 +17,15 @@ namespace AppService.Core.Utilities
 			using (var source = ByteArrayToImage(imageBytes))
 			using (var thumbnail = new Bitmap(maxWidth, maxHeight))
 			{
-				// destRatio is height over width and srcRatio is width over height of the target;
-				// for 200x100, srcRatio is 2 and destRatio is 0.5.
-				double destRatio = maxHeight / (double)maxWidth;
-				double srcRatio = maxWidth / (double)maxHeight;
+				// For a 200x100 target, targetWidthToHeight is 2 and targetHeightToWidth is 0.5.
+				double targetHeightToWidth = maxHeight / (double)maxWidth;
+				double targetWidthToHeight = maxWidth / (double)maxHeight;
 
 				if (source.Width > source.Height)
 				{
 					// For a landscape source the crop width is the source height times the target
 					// width/height ratio, and any extra width is trimmed equally from both sides.
-					sWidth = (int)System.Math.Round(source.Height * srcRatio);
+					sWidth = (int)System.Math.Round(source.Height * targetWidthToHeight);
 					if (sWidth < source.Width)
 					{
 						sHeight = source.Height;
@@ -47,7 +46,7 @@ namespace AppService.Core.Utilities
 				{
 					// For a portrait or square source the crop height is set from the width,
 					// centred vertically.
-					sHeight = (int)System.Math.Round(source.Width * destRatio);
+					sHeight = (int)System.Math.Round(source.Width * targetHeightToWidth);
 
 					if (sHeight < source.Height)
 					{

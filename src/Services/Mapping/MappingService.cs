@@ -235,10 +235,10 @@ All new code should inject an IAutoTypeMapper<TSource,TTarget> to do mapping. If
 
             var target = method.MakeGenericMethod(genericArguments.ToArray());
 
-            var variableCount = parameters.Select(x => x.Value).ToArray();
+            var arguments = parameters.Select(x => x.Value).ToArray();
             // Exceptions thrown inside the invoked overload reach the caller wrapped in
             // TargetInvocationException.
-            return (TTarget)target.Invoke(this, variableCount);
+            return (TTarget)target.Invoke(this, arguments);
         }
     }
 }

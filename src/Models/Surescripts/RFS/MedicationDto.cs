@@ -114,9 +114,9 @@ namespace AppService.Core.Models.Surescripts.RFS
             {
                 builder.Append("\tDisplayCopay = new DisplayCopayDto[]\n");
                 builder.Append("\t{\n");
-                foreach (var DisplayCopay in DisplayCopay)
+                foreach (var displayCopay in DisplayCopay)
                 {
-                    builder.Append(IndentString(IndentString(((DisplayCopay == null) ? null : DisplayCopay.ToString()) + ",\n")));
+                    builder.Append(IndentString(IndentString(((displayCopay == null) ? null : displayCopay.ToString()) + ",\n")));
                 }
                 builder.Append("\t},\n");
             }

@@ -134,10 +134,9 @@ namespace AppService.Core.Models.IMO.ImoProblem.Results
             var requiresAdditionalDiagBillingCodes = postCoordFlag == PostCoordinationNeeded;
             var isProblemCoded = postCoordFlag != NoPostCoordination;
 
-            // The ICD-10 code goes into the descriptionIcd10 parameter, and the term title is used
-            // both as the description and as the lexical description.
+            // The term title is used both as the description and as the lexical description.
             var primaryDiag = CreateDiagnosis( 
-                descriptionIcd10: icd10Code,
+                icd10Code: icd10Code,
                 description: description,
                 icd9Code: icd9Code,
                 icd10Description: icd10Description,
@@ -158,7 +157,7 @@ namespace AppService.Core.Models.IMO.ImoProblem.Results
             {
                 secondaryDiag.Add(
                     CreateDiagnosis(
-                        descriptionIcd10: scondaryIcd10Code1,
+                        icd10Code: scondaryIcd10Code1,
                         description: scondaryIcd10Text1,
                         icd9Code: null,
                         icd10Description: scondaryIcd10Text1,
@@ -178,7 +177,7 @@ namespace AppService.Core.Models.IMO.ImoProblem.Results
             {
                 secondaryDiag.Add(
                     CreateDiagnosis(
-                        descriptionIcd10: scondaryIcd10Code2,
+                        icd10Code: scondaryIcd10Code2,
                         description: scondaryIcd10Text2,
                         icd9Code: null,
                         icd10Description: scondaryIcd10Text2,
@@ -198,7 +197,7 @@ namespace AppService.Core.Models.IMO.ImoProblem.Results
             {
                 secondaryDiag.Add(
                     CreateDiagnosis(
-                        descriptionIcd10: scondaryIcd10Code3,
+                        icd10Code: scondaryIcd10Code3,
                         description: scondaryIcd10Text3,
                         icd9Code: null,
                         icd10Description: scondaryIcd10Text3,
@@ -218,7 +217,7 @@ namespace AppService.Core.Models.IMO.ImoProblem.Results
             {
                 secondaryDiag.Add(
                     CreateDiagnosis(
-                        descriptionIcd10: scondaryIcd10Code4,
+                        icd10Code: scondaryIcd10Code4,
                         description: scondaryIcd10Text4,
                         icd9Code: null,
                         icd10Description: scondaryIcd10Text4,
@@ -250,7 +249,7 @@ namespace AppService.Core.Models.IMO.ImoProblem.Results
         /// primaryLexicalCode is passed in two constructor positions.
         /// </summary>
         private static ImoTermDto.ImoDiagnosisDto CreateDiagnosis(
-            string descriptionIcd10,
+            string icd10Code,
             string description,
             string icd9Code = null,
             string icd10Description = null,
@@ -276,7 +275,7 @@ namespace AppService.Core.Models.IMO.ImoProblem.Results
             var hccRafArray = icd10Raf?.Split(RafDelimiter, StringSplitOptions.RemoveEmptyEntries);
 
             return new ImoTermDto.ImoDiagnosisDto(
-                descriptionIcd10,
+                icd10Code,
                 description,
                 icd9Code,
                 icd10Description,
