@@ -30,7 +30,7 @@ namespace AppService.Core.Locking
 			var lockListErrors = LockList.Where(x => x.HasError).ToList();
 			if (!lockListErrors.Any())
 			{
-				getErrorDescription = () => (string) null;
+				getErrorDescription = () => null;
 				return false;
 			}
 

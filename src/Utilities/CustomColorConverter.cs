@@ -48,7 +48,6 @@ namespace AppService.Core.Utilities
 
 			// handle rgb colors
 			int intValue = Convert.ToInt32(hexvalue.Length == 6 ? "FF" + hexvalue : hexvalue, 16);
-			Color c = Color.FromArgb(intValue);
 
 			return ConvertFromIntegerToRGBAString(intValue);
 		}
@@ -93,9 +92,8 @@ namespace AppService.Core.Utilities
 			try
 			{
 				Color c = ColorTranslator.FromHtml(item);
-				Color b = Color.FromArgb(c.A, c.R, c.G, c.B);
 
-				return b.ToArgb();
+				return c.ToArgb();
 			}
 			catch (Exception)
 			{

@@ -85,24 +85,19 @@ namespace AppService.Core.Models.FND.FndVisitProcedure
             switch (dpn.MaxNodeLevel)
             {
                 case 4:
-                    var f = new XAttribute("Node4Description", dpn.Node4Description);
-                    e.Add(f);
+                    e.Add(new XAttribute("Node4Description", dpn.Node4Description));
                     goto case 3;
                 case 3: 
-                    var g = new XAttribute("Node3Description", dpn.Node3Description);
-                    e.Add(g);
+                    e.Add(new XAttribute("Node3Description", dpn.Node3Description));
                     goto case 2;
                 case 2:
-                    var h = new XAttribute("Node2Description", dpn.Node2Description); 
-                    e.Add(h);
+                    e.Add(new XAttribute("Node2Description", dpn.Node2Description));
                     goto case 1;
                 case 1:
-                    var i = new XAttribute("Node1Description", dpn.Node1Description); 
-                    e.Add(i);
+                    e.Add(new XAttribute("Node1Description", dpn.Node1Description));
                     goto case 0;
                 case 0:
-                    var j = new XAttribute("Node0Description", dpn.Node0Description);
-                    e.Add(j);
+                    e.Add(new XAttribute("Node0Description", dpn.Node0Description));
                     break;
                 default: 
                         break; 

@@ -69,8 +69,7 @@ namespace AppService.Core.Models.IMO.ImoProblem.Results
             }
 
             var responseObject = JObject.Load(reader);
-            var jsonPath = ResultsFullPath;
-            var termDetailToken = responseObject.SelectToken(jsonPath);
+            var termDetailToken = responseObject.SelectToken(ResultsFullPath);
             return termDetailToken == null
                 ? null
                 : CreateImoTermDetail(termDetailToken.FirstOrDefault(x => !x.IsNullOrEmptyOrNoValues()));
