@@ -18,7 +18,7 @@ namespace AppService.Core.Models.Medication.Status
         }
 
         /// <summary>
-        /// A null sequence gives a result with null results; duplicate RelPatientMedicationUid
+        /// A null sequence gives a result with empty results; duplicate RelPatientMedicationUid
         /// values make ToDictionary throw ArgumentException.
         /// </summary>
         public static PatientMedicationStatusResultDto Create(

@@ -17,7 +17,7 @@ namespace AppService.Core.Models.Medication.Status
         }
 
         /// <summary>
-        /// A null sequence gives a result with null results; duplicate RelVisitMedicationUid values
+        /// A null sequence gives a result with empty results; duplicate RelVisitMedicationUid values
         /// make ToDictionary throw ArgumentException.
         /// </summary>
         public static VisitMedicationStatusResultDto Create(

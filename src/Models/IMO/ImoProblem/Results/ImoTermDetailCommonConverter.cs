@@ -173,8 +173,8 @@ namespace AppService.Core.Models.IMO.ImoProblem.Results
                     if (!hpcTerms.TryGetValue(x, out var hpcTerm))
                         return null;
 
-                    // Throws if the matched combination term has no modifier list, since its set
-                    // is null in that case.
+                    // A matched combination term with no modifier list adds nothing, since its set
+                    // is empty in that case.
                     tempModifiers.UnionWith(hpcTerm.CompatibleModifierCodes);
 
                     return hpcTerm.LexicalCode;
