@@ -74,9 +74,11 @@ namespace AppService.Core.Tests.Fnd
         [InlineData("<AssignToUid>" + A + "</AssignToUid><AssignToUid>" + B + "</AssignToUid>", "<AssignToUid>" + A + "</AssignToUid><AssignToUid>" + C + "</AssignToUid>", false)]
         [InlineData("<Phone> <PhoneNumber>555-0100</PhoneNumber> </Phone>", "<Phone> <PhoneNumber>555-0199</PhoneNumber> </Phone>", false)]
         [InlineData("<Phone> <PhoneTypeUid>" + A + "</PhoneTypeUid> </Phone>", "<Phone> <PhoneTypeUid>" + B + "</PhoneTypeUid> </Phone>", false)]
+        [InlineData("<Phone><PhoneNumber>555-0100</PhoneNumber></Phone>", "<Phone><PhoneNumber>555-0199</PhoneNumber></Phone>", false)]
         [InlineData("<DateToBeCompleted>2024-01-02</DateToBeCompleted>", "", false)]
         [InlineData("<MessageUrgencyUid>not a guid</MessageUrgencyUid><Notes></Notes>", "", true)]
         [InlineData("<BookingTime>" + "CB0E7D99-351B-4A61-83E2-A9FA8F4345F3" + "</BookingTime>", "", false)]
+        [InlineData("<BookingTime>" + "cb0e7d99-351b-4a61-83e2-a9fa8f4345f3" + "</BookingTime>", "", false)]
         [InlineData("<AppointmentDate>not a date</AppointmentDate>", "", false)]
         public void Entries_MergeOnlyWhenEveryParsedFieldIsEqual(string first, string second, bool merges)
         {

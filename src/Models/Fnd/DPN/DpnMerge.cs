@@ -74,13 +74,14 @@ namespace AppService.Core.Models.FND.DPN
 
 
         /// <summary>
-        /// Reads each child of OrderAction and skips any element with no text node or with empty
-        /// text. Values that fail to parse are dropped quietly and the field keeps its default.
+        /// Reads each child of OrderAction and skips any element with no text node in or below it,
+        /// or with empty text. Values that fail to parse are dropped quietly and the field keeps
+        /// its default.
         /// </summary>
         public DpnMerge(XmlDocument doc, RelDpnGroupOrderAction relDpnGroupOrderAction)
         {
             foreach (XmlNode xmlNode in doc.SelectNodes ("//OrderAction/*")) {
-                if (xmlNode.SelectSingleNode ("./text()") == null)
+                if (xmlNode.SelectSingleNode (".//text()") == null)
                 {
                     continue;
                 }
@@ -167,12 +168,12 @@ namespace AppService.Core.Models.FND.DPN
                             this.referToProviderCareTypeUid = guid;
                         }
                         break;
-                    // Only these two exact string values set a booking time; any other value,
-                    // including one that differs only in letter case, leaves it unchanged.
+                    // Only these two ids, in either letter case, set a booking time; any other
+                    // value leaves it unchanged.
                     case "BookingTime":
-                        if (text == "3441D3CE-37A1-43A0-A1E7-4E86EC57CC8F") {
+                        if (string.Equals(text, "3441D3CE-37A1-43A0-A1E7-4E86EC57CC8F", StringComparison.OrdinalIgnoreCase)) {
                             this.bookingTime = PatientReferralBase.BookingTimes.Now;
-                        } else if (text == "CB0E7D99-351B-4A61-83E2-A9FA8F4345F3") {
+                        } else if (string.Equals(text, "CB0E7D99-351B-4A61-83E2-A9FA8F4345F3", StringComparison.OrdinalIgnoreCase)) {
                             this.bookingTime = PatientReferralBase.BookingTimes.SeparateOrder;
                         }
                         break;
